@@ -207,8 +207,9 @@ namespace climateControl
             string toWrite = (time + "," + realTemp + "," + realHumd + "," + lblServerMAC.Text + "\r\n");
             string pathString = @"C:\Arduino\ClimateControl\Logs\" + date + ".csv";
             // The header is written only when the day's file is new. The Logs folder must already
-            // exist, since AppendAllText does not create directories.
-            if (!File.Exists(pathString))
+            // exist, since AppendAllText does not create directories. Mono maps the backslashes of
+            // a relative path in File.Exists only once the path is made full.
+            if (!File.Exists(Path.GetFullPath(pathString)))
             {
                 File.AppendAllText(pathString, "Date,Temperature,Humidity,SN\r\n");
             }

@@ -220,15 +220,16 @@ namespace climateControl
         {
             Ping myPing = new Ping();
             PingReply reply = myPing.Send(adressToConnect);
+            myPing.Dispose();
             string responseData = string.Empty;
 
             // A failed ping and a failed TCP exchange both return the form to its stopped state
             // and yield an empty string.
             if (reply.Status == IPStatus.Success)
             {
+                TcpClient tcpClient = new TcpClient();
                 try
                 {
-                    TcpClient tcpClient = new TcpClient();
                     NetworkStream netstream;
                     Int32 port = 2211;
                     Byte[] data;
@@ -243,12 +244,13 @@ namespace climateControl
 
                     tcpClient.Connect(server, port);
                     netstream = tcpClient.GetStream();
+                    netstream.ReadTimeout = 5000;
                     data = Encoding.ASCII.GetBytes(message);
                     netstream.Write(data, 0, data.Length);
                     data = new Byte[256];
 
                     // Only one Read is made, of at most 256 bytes, so the reply is whatever
-                    // arrived in that single call.
+                    // arrived in that single call. A unit that sends nothing for 5 s counts as lost.
                     int bytes = netstream.Read(data, 0, data.Length);
                     responseData = Encoding.ASCII.GetString(data, 0, bytes);
 
@@ -257,6 +259,7 @@ namespace climateControl
                 }
                 catch
                 {
+                    tcpClient.Close();
                     comBoIPadress.Enabled = true;
                     comBoIPadress.BackColor = System.Drawing.SystemColors.Info;
                     btnStart.Enabled = true;

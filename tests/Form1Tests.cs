@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -65,6 +66,11 @@ namespace climateControl.Tests
         /// </summary>
         string Watch(params string[] unitArgs)
         {
+            return Watch(client => new ClimateUnit.Unit(unitArgs).Answer(client));
+        }
+
+        string Watch(Func<TcpClient, string> unitAnswer)
+        {
             TcpListener listener = new TcpListener(IPAddress.Loopback, ClimateUnit.Unit.Port);
             listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             listener.Start();
@@ -74,7 +80,7 @@ namespace climateControl.Tests
                 {
                     using (TcpClient client = listener.AcceptTcpClient())
                     {
-                        return new ClimateUnit.Unit(unitArgs).Answer(client);
+                        return unitAnswer(client);
                     }
                 });
                 Start("127.0.0.1");
@@ -182,6 +188,17 @@ namespace climateControl.Tests
             Assert.True(Get<Label>("lblErrAddrress").Visible);
             Assert.False(form.timer1.Enabled);
             Assert.False(form.timer2.Enabled);
+
+            // A unit that takes the limits and never answers, until it hangs up long after.
+            Watch(client =>
+            {
+                client.GetStream().Read(new byte[256], 0, 256);
+                Thread.Sleep(10000);
+                return "";
+            });
+            Assert.True(Get<Button>("btnStart").Enabled);
+            Assert.True(Get<Label>("lblErrAddrress").Visible);
+            Assert.False(form.timer1.Enabled);
         }
 
         [Fact]

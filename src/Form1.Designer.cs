@@ -260,7 +260,7 @@ namespace climateControl
             this.trcSetTempDownLimit.Size = new System.Drawing.Size(104, 45);
             this.trcSetTempDownLimit.TabIndex = 25;
             this.trcSetTempDownLimit.Value = 15;
-            this.trcSetTempDownLimit.Scroll += new System.EventHandler(this.TctSetTempDownLimit_Scroll);
+            this.trcSetTempDownLimit.Scroll += new System.EventHandler(this.TrcSetTempDownLimit_Scroll);
             // 
             // lblSetHumdDownLimit
             // 

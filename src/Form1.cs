@@ -382,7 +382,7 @@ namespace climateControl
             VarSetup();
         }
 
-        private void TctSetTempDownLimit_Scroll(object sender, EventArgs e)
+        private void TrcSetTempDownLimit_Scroll(object sender, EventArgs e)
         {
             lblSetTempDownLimit.Text = Convert.ToString(trcSetTempDownLimit.Value);
             lblSetTempDownLimit.Text = lblSetTempDownLimit.Text + " °C";

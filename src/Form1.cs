@@ -168,7 +168,7 @@ namespace climateControl
                         break;
                     default:
                         continue;
-                };
+                }
             }
             // The serial is also taken from the leftover buffer, so a reply with no trailing '&'
             // still shows it.
